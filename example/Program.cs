@@ -1,4 +1,4 @@
-// The host's part: loads the invoice whose key is given and prints it.
+// The host's part: loads the invoice whose key is given, prints it and checks it in the mode given, if any.
 using System;
 using GeneXus.Programs;
 
@@ -9,3 +9,9 @@ Console.WriteLine( "FEIDDocTipoCFE: " + bc.A4FEIDDocTipoCFE + ", FEIDDocSerie: "
    + ", FEIDDocFchEmis: " + bc.A7FEIDDocFchEmis.ToString( "yyyy-MM-dd") + ", FEEMIRUCEmisor: " + bc.A14FEEMIRUCEmisor) ;
 Console.WriteLine( "FEEMIRznSoc: " + bc.A15FEEMIRznSoc + ", FERECDocRecep: " + bc.A27FERECDocRecep + ", FERECRznSocRecep: " + bc.A28FERECRznSocRecep) ;
 Console.WriteLine( "FETOTTpoMoneda: " + bc.A34FETOTTpoMoneda + ", FETOTMntTotal: " + bc.A48FETOTMntTotal + ", FECabEstadoFactura: " + bc.A103FECabEstadoFactura) ;
+if ( args.Length > 3 )
+{
+   bc.SetMode( args[3]) ;
+   bc.Check( ) ;
+   Console.WriteLine( "Check " + args[3] + ": Mode: " + bc.GetMode( ) + ", Errors: " + bc.Errors( )) ;
+}

@@ -13,8 +13,10 @@ namespace GeneXus.Utils {
    public interface IGxSilentTrn
    {
       void LoadKey( Object[] obj ) ;
+      void Check( ) ;
       short Errors( ) ;
       String GetMode( ) ;
+      void SetMode( String lMode ) ;
    }
 }
 

@@ -32,4 +32,20 @@ public class facturaelectronica_bcTest
       Assert.Equal( ("INS", 1, "", 0L, 0m, DateTime.MinValue, false),
          (bc.GetMode( ), bc.Errors( ), bc.A5FEIDDocSerie, bc.A6FEIDDocNro, bc.A48FETOTMntTotal, bc.A7FEIDDocFchEmis, bc.n15FEEMIRznSoc)) ;
    }
+
+   private String Check( String mode )
+   {
+      bc.SetMode( mode) ;
+      bc.Check( ) ;
+      return bc.GetMode( ) + bc.Errors( ) ;
+   }
+
+   [Fact]
+   public void CheckAcceptsAndRefusesByModeAndStoredKey( )
+   {
+      bc.LoadKey( stored) ;
+      Assert.Equal( ("UPD0", "DLT0", "INS1"), (Check( "UPD"), Check( "DLT"), Check( "INS"))) ;
+      bc.LoadKey( missing) ;
+      Assert.Equal( ("INS0", "UPD1", "DLT1"), (Check( "INS"), Check( "UPD"), Check( "DLT"))) ;
+   }
 }

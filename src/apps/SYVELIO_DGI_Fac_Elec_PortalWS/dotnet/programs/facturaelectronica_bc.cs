@@ -304,6 +304,36 @@ namespace GeneXus.Programs {
          }
       }
 
+      public void Check( )
+      {
+         AnyError = 0;
+         GetKey0173( ) ;
+         if ( RcdFound73 == 1 )
+         {
+            if ( Gx_mode == "INS" )
+            {
+               AnyError = 1;
+            }
+            else if ( Gx_mode == "DLT" )
+            {
+               delete_Check( ) ;
+            }
+            else
+            {
+               Gx_mode = "UPD";
+               update_Check( ) ;
+            }
+         }
+         else if ( Gx_mode == "INS" )
+         {
+            insert_Check( ) ;
+         }
+         else
+         {
+            AnyError = 1;
+         }
+      }
+
       public short Errors( )
       {
          if ( AnyError == 0 )
@@ -316,6 +346,11 @@ namespace GeneXus.Programs {
       public String GetMode( )
       {
          return Gx_mode ;
+      }
+
+      public void SetMode( String lMode )
+      {
+         Gx_mode = lMode;
       }
 
       protected void CONFIRM_010( )

@@ -69,7 +69,7 @@ namespace GeneXus.Data.NTier {
          SqliteDataReader r = readers[cursor] = cmd.ExecuteReader( System.Data.CommandBehavior.CloseConnection) ;
          if ( ! r.Read( ) )
          {
-            return  ;
+            return ;
          }
          foreach ( FieldInfo f in owner.GetType( ).GetFields( BindingFlags.NonPublic | BindingFlags.Instance ) )
          {

@@ -4,14 +4,14 @@ using GeneXus.Programs;
 using Microsoft.Data.Sqlite;
 using Xunit;
 
-public class facturaelectronica_bcTest
+public class facturaelectronica_bcTest : IDisposable
 {
    private facturaelectronica_bc bc = new facturaelectronica_bc( ) ;
    private Object[] stored = {(short)1, new DateTime( 2024, 1, 15), 7L}, missing = {(short)1, new DateTime( 2024, 1, 15), 8L} ;
+   private String db = Path.GetTempFileName( ) ;
 
    public facturaelectronica_bcTest( )
    {
-      String db = Path.GetTempFileName( ) ;
       Environment.SetEnvironmentVariable( "GX_CONNECTION_DEFAULT_DATASOURCE", db) ;
       using SqliteConnection cn = new SqliteConnection( "Data Source=" + db) ;
       cn.Open( ) ;
@@ -20,6 +20,11 @@ public class facturaelectronica_bcTest
          + "INSERT INTO FacturaElectronica (EmpresaId, FEFechaAlta, FECabId, FEIDDocSerie, FEIDDocNro, FETOTMntTotal, FEIDDocFchEmis)"
          + " VALUES (1, '2024-01-15 00:00:00', 7, 'A', 1234, 1500.25, '2024-01-16 00:00:00')";
       cmd.ExecuteNonQuery( ) ;
+   }
+
+   public void Dispose( )
+   {
+      File.Delete( db) ;
    }
 
    [Fact]

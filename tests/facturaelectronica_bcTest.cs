@@ -17,8 +17,8 @@ public class facturaelectronica_bcTest : IDisposable
       cn.Open( ) ;
       SqliteCommand cmd = cn.CreateCommand( ) ;
       cmd.CommandText = File.ReadAllText( "../../../../src/apps/SYVELIO_DGI_Fac_Elec_PortalWS/dotnet/FacturaElectronica.sql")
-         + "INSERT INTO FacturaElectronica (EmpresaId, FEFechaAlta, FECabId, FEIDDocSerie, FEIDDocNro, FETOTMntTotal, FEIDDocFchEmis)"
-         + " VALUES (1, '2024-01-15 00:00:00', 7, 'A', 1234, 1500.25, '2024-01-16 00:00:00')";
+         + "INSERT INTO FacturaElectronica (EmpresaId, FEFechaAlta, FECabId, FEIDDocSerie, FEIDDocNro, FETOTMntTotal, FEIDDocFchEmis, FEQRImageName, FEQRImageType)"
+         + " VALUES (1, '2024-01-15 00:00:00', 7, 'A', 1234, 1500.25, '2024-01-16 00:00:00', 'qr', 'png')";
       cmd.ExecuteNonQuery( ) ;
    }
 
@@ -33,6 +33,7 @@ public class facturaelectronica_bcTest : IDisposable
       bc.LoadKey( stored) ;
       Assert.Equal( ("UPD", 0, "A", 1234L, 1500.25m, new DateTime( 2024, 1, 16), true),
          (bc.GetMode( ), bc.Errors( ), bc.A5FEIDDocSerie, bc.A6FEIDDocNro, bc.A48FETOTMntTotal, bc.A7FEIDDocFchEmis, bc.n15FEEMIRznSoc)) ;
+      Assert.Equal( ("qr", "png"), (bc.A314FEQRImage_Filename, bc.A314FEQRImage_Filetype)) ;
       bc.LoadKey( missing) ;
       Assert.Equal( ("INS", 1, "", 0L, 0m, DateTime.MinValue, false),
          (bc.GetMode( ), bc.Errors( ), bc.A5FEIDDocSerie, bc.A6FEIDDocNro, bc.A48FETOTMntTotal, bc.A7FEIDDocFchEmis, bc.n15FEEMIRznSoc)) ;

@@ -338,9 +338,9 @@ namespace GeneXus.Programs {
       {
          if ( AnyError == 0 )
          {
-            return (short)(0) ;
+            return 0 ;
          }
-         return (short)(1) ;
+         return 1 ;
       }
 
       public String GetMode( )
